@@ -55,23 +55,8 @@ using FenteVex.Admin.Core;
 
 #line default
 #line hidden
-#line 10 "/Views/_ViewImports.cshtml"
-using FenteVex_Model.Models.Account;
-
-#line default
-#line hidden
 #line 11 "/Views/_ViewImports.cshtml"
 using FenteVex_Model.Models;
-
-#line default
-#line hidden
-#line 12 "/Views/_ViewImports.cshtml"
-using Utility;
-
-#line default
-#line hidden
-#line 13 "/Views/_ViewImports.cshtml"
-using Vereyon.Web;
 
 #line default
 #line hidden
@@ -82,8 +67,24 @@ using FenteVex_Model.Models.CMS;
 #line hidden
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"818cb23b85e5ffcc4fa4b94970bd1b64faa10400", @"/Views/Cms/Add.cshtml")]
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"6feebedf128a6b5ce48d40ecfcb36bc267150d25", @"/Views/_ViewImports.cshtml")]
-    public class Views_Cms_Add : Microsoft.AspNetCore.Mvc.Razor.RazorPage<CmsModel>
+    public partial class Views_Cms_Add : Microsoft.AspNetCore.Mvc.Razor.RazorPage<CmsModel>
     {
+        private static readonly global::Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_4 = new global::Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("value", (object)"", global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
+        private global::Microsoft.AspNetCore.Razor.Runtime.TagHelpers.TagHelperExecutionContext __tagHelperExecutionContext;
+        private global::Microsoft.AspNetCore.Razor.Runtime.TagHelpers.TagHelperRunner __tagHelperRunner = new global::Microsoft.AspNetCore.Razor.Runtime.TagHelpers.TagHelperRunner();
+        private global::Microsoft.AspNetCore.Razor.Runtime.TagHelpers.TagHelperScopeManager __backed__tagHelperScopeManager = null;
+        private global::Microsoft.AspNetCore.Razor.Runtime.TagHelpers.TagHelperScopeManager __tagHelperScopeManager
+        {
+            get
+            {
+                if (__backed__tagHelperScopeManager == null)
+                {
+                    __backed__tagHelperScopeManager = new global::Microsoft.AspNetCore.Razor.Runtime.TagHelpers.TagHelperScopeManager(StartTagHelperWritingScope, EndTagHelperWritingScope);
+                }
+                return __backed__tagHelperScopeManager;
+            }
+        }
+        private global::Microsoft.AspNetCore.Mvc.TagHelpers.OptionTagHelper __Microsoft_AspNetCore_Mvc_TagHelpers_OptionTagHelper;
         #pragma warning disable 1998
         public async override global::System.Threading.Tasks.Task ExecuteAsync()
         {
@@ -211,6 +212,8 @@ Write(Html.HiddenFor(m => Model.IsActive));
             EndContext();
         }
         #pragma warning restore 1998
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IHtmlHelper<CmsModel> Html { get; private set; }
     }
 }
 #pragma warning restore 1591

@@ -10,7 +10,6 @@ namespace AspNetCore
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
     using Microsoft.AspNetCore.Mvc.Razor;
     using FenteVex.Admin;
-    using FenteVex.Admin.Views;
 
     public partial class Views_AboutUs_Add : Microsoft.AspNetCore.Mvc.Razor.RazorPage<FenteVex_Model.Models.AboutUsModel>
     {

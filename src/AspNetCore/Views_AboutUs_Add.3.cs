@@ -23,7 +23,7 @@ using Microsoft.AspNetCore.Mvc.Rendering;
     public partial class Views_AboutUs_Add : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<FenteVex_Model.Models.AboutUsModel>
     {
         #pragma warning disable 1998
-        public async override global::System.Threading.Tasks.Task ExecuteAsync()
+        public async global::System.Threading.Tasks.Task ExecuteOlderLayoutAsync()
         {
 #line 2 "C:\Users\DevUser\source\repos\NYC-Admin\Admin\Views\AboutUs\Add.cshtml"
   
@@ -639,10 +639,6 @@ Write(await Html.PartialAsync("_ValidationScriptsPartial"));
             );
         }
         #pragma warning restore 1998
-        #nullable restore
-        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
-        public IHtmlHelper<FenteVex_Model.Models.AboutUsModel> Html { get; private set; }
-        #nullable disable
     }
 }
 #pragma warning restore 1591

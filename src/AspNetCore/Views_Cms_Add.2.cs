@@ -9,18 +9,10 @@ namespace AspNetCore
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
     using Microsoft.AspNetCore.Razor.TagHelpers;
     using FenteVex.Admin;
-    using FenteVex.Admin.Views;
-    using Web;
     using FenteVex_Model;
     using FenteVex_Model.Models;
-    using FenteVex_Model.Models.Admin;
-    using Service.Common.Dto.Admin;
     using FenteVex_Model.Models.CMS;
-    using FenteVex_Model.Models.Common;
-    using FenteVex_Model.Models.Home;
-    using FenteVex_Model.Utilities;
     using Microsoft.AspNetCore.Authorization;
-    using FenteVex.Admin.Helpers;
     #line default
     public partial class Views_Cms_Add : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<FenteVex_Model.Models.CMS.CmsModel>
     {

@@ -1,0 +1,7 @@
+namespace FenteVex_Model.Models
+{
+    public class AboutUs
+    {
+        public List<int> IdList { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FenteVex_Model.Models
+{
+    public class ImageModel
+    {
+        public string Image { get; set; }
+    }
+}

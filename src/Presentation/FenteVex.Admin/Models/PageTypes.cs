@@ -1,0 +1,7 @@
+namespace FenteVex_Model.Models.CMS
+{
+    public enum PageTypes : short
+    {
+        Category = 1
+    }
+}

@@ -1,0 +1,8 @@
+namespace FenteVex_Model.Models.CMS
+{
+    public enum Status
+    {
+        Draft,
+        Published
+    }
+}
