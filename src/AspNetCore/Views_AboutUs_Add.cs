@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Views_AboutUs_Add), @"mvc.1.0.view", @"/Views/AboutUs/Add.cshtml")]
 namespace AspNetCore
 {
     #line hidden
@@ -69,8 +70,8 @@ namespace AspNetCore
         private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_17 = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("data-kt-contacts-type", (object)new Microsoft.AspNetCore.Html.HtmlString("cancel"), Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
         private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_18 = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("class", (object)new Microsoft.AspNetCore.Html.HtmlString("btn btn-light me-3"), Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
         /// <summary>
-        /// asp-action and asp-controller are added as ordinary HTML attributes, so they appear in
-        /// the markup exactly as given here.
+        /// asp-action and asp-controller are bound to the Cancel link's AnchorTagHelper, which turns
+        /// them into its href to AboutUs/Index.
         /// </summary>
         private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_19 = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("asp-action", (object)"Index", Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
         private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_20 = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("asp-controller", (object)"AboutUs", Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
@@ -124,10 +125,13 @@ WriteLiteral("\r\n");
 #line default
 #line hidden
 #nullable disable
-            __tagHelperExecutionContext = __tagHelperScopeManager.Begin("input", Microsoft.AspNetCore.Razor.TagHelpers.TagMode.SelfClosing, "", 0, true);
-            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_0);
+            __tagHelperExecutionContext = __tagHelperScopeManager.Begin("input", Microsoft.AspNetCore.Razor.TagHelpers.TagMode.SelfClosing, "1bba70a6a5e95a09a44d693479862cb3ff0878b51391", async() => {
+            }
+            );
             __Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper = CreateTagHelper<Microsoft.AspNetCore.Mvc.TagHelpers.PartialTagHelper>();
             __tagHelperExecutionContext.Add(__Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper);
+            __Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper.Name = (string)__tagHelperAttribute_0.Value;
+            __tagHelperExecutionContext.AddTagHelperAttribute(__tagHelperAttribute_0);
             await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
             // Child content is rendered into Output only when no tag helper has already replaced
             // it. Without this check, an element with an unmodified body would be written with
@@ -179,36 +183,7 @@ WriteLiteral("\r\n\r\n");
 #line default
 #line hidden
 #nullable disable
-            __tagHelperExecutionContext = __tagHelperScopeManager.Begin("form", Microsoft.AspNetCore.Razor.TagHelpers.TagMode.StartTagAndEndTag, "", 0, true);
-            // The form's action comes from the same Url.Action("Add","AboutUs") lookup used for
-            // actionURL above, so both point to the same endpoint. Url.Action returns null when no
-            // route matches.
-            AddHtmlAttributeValue("", 1870, Url.Action("Add","AboutUs"), 1870, 26, false);
-            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_19);
-            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_20);
-            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_21);
-            // The form posts rather than using a query string, which keeps the rich-text bodies
-            // and the uploaded file in the request body.
-            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_22);
-            // multipart/form-data is needed for the browser to send the bytes of the BannerImage
-            // file input. With the default form encoding, only the file name would reach the
-            // server.
-            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_23);
-            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_24);
-            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_25);
-            __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper = CreateTagHelper<Microsoft.AspNetCore.Mvc.TagHelpers.FormTagHelper>();
-            __tagHelperExecutionContext.Add(__Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper);
-            // RenderAtEndOfFormTagHelper flushes content that other helpers queue for the end of
-            // the form, writing it just before the closing form tag.
-            __Microsoft_AspNetCore_Mvc_TagHelpers_RenderAtEndOfFormTagHelper = CreateTagHelper<Microsoft.AspNetCore.Mvc.TagHelpers.RenderAtEndOfFormTagHelper>();
-            __tagHelperExecutionContext.Add(__Microsoft_AspNetCore_Mvc_TagHelpers_RenderAtEndOfFormTagHelper);
-            await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
-            if (!__tagHelperExecutionContext.Output.IsContentModified)
-            {
-                await __tagHelperExecutionContext.SetOutputContentAsync();
-            }
-            Write(__tagHelperExecutionContext.Output);
-            __tagHelperExecutionContext = __tagHelperScopeManager.End();
+            __tagHelperExecutionContext = __tagHelperScopeManager.Begin("form", Microsoft.AspNetCore.Razor.TagHelpers.TagMode.StartTagAndEndTag, "1bba70a6a5e95a09a44d693479862cb3ff0878b51849", async() => {
 #nullable restore
 #line (27, 5)-(28, 1) "/Views/AboutUs/Add.cshtml"
 
@@ -315,112 +290,94 @@ WriteLiteral("\r\n");
 #line hidden
 #nullable disable
             WriteLiteral("    ");
-            __tagHelperExecutionContext = __tagHelperScopeManager.Begin("div", Microsoft.AspNetCore.Razor.TagHelpers.TagMode.StartTagAndEndTag, "", 0, true);
-            AddHtmlAttributeValue("", 2152, "row", 2152, 3, true);
-            __tagHelperExecutionContext.AddHtmlAttribute("class", Html.Raw(__tagHelperStringValueBuffer), global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
-            await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
-            if (!__tagHelperExecutionContext.Output.IsContentModified)
-            {
-                await __tagHelperExecutionContext.SetOutputContentAsync();
-            }
-            Write(__tagHelperExecutionContext.Output);
-            __tagHelperExecutionContext = __tagHelperScopeManager.End();
+            __tagHelperExecutionContext = __tagHelperScopeManager.Begin("div", Microsoft.AspNetCore.Razor.TagHelpers.TagMode.StartTagAndEndTag, "1bba70a6a5e95a09a44d693479862cb3ff0878b52152", async() => {
             WriteLiteral("\r\n        ");
-            __tagHelperExecutionContext = __tagHelperScopeManager.Begin("div", Microsoft.AspNetCore.Razor.TagHelpers.TagMode.StartTagAndEndTag, "", 0, true);
-            AddHtmlAttributeValue("", 2177, "row", 2177, 3, true);
-            AddHtmlAttributeValue(" ", 2180, "fv-row", 2181, 7, true);
-            __tagHelperExecutionContext.AddHtmlAttribute("class", Html.Raw(__tagHelperStringValueBuffer), global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
-            await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
-            if (!__tagHelperExecutionContext.Output.IsContentModified)
-            {
-                await __tagHelperExecutionContext.SetOutputContentAsync();
-            }
-            Write(__tagHelperExecutionContext.Output);
-            __tagHelperExecutionContext = __tagHelperScopeManager.End();
+            __tagHelperExecutionContext = __tagHelperScopeManager.Begin("div", Microsoft.AspNetCore.Razor.TagHelpers.TagMode.StartTagAndEndTag, "1bba70a6a5e95a09a44d693479862cb3ff0878b52177", async() => {
             // The accept list only narrows the browser's file picker to .jpg, .jpeg and .png. It
             // puts no limit on what a posted request can contain, so the upload has to be checked
             // where it is received. The required attributes are likewise enforced only by the
             // browser.
-            WriteLiteral(@"
-            <div class=""row"">
-                <div class=""col-md-6 col-12"">
-                    <label asp-for=""Title"" class=""fs-6 fw-semibold form-label mt-3"" ></label>
-                    <input type=""text"" asp-for=""Title"" class=""form-control"" required>
-                    <span asp-validation-for=""Title"" class=""text-danger""></span>
-                </div>
-            </div>
-            <div class=""row"">
-                <hr />
-                <div class=""col-md-12 col-12"">
-                    <label asp-for=""BannerImage"" class=""fs-6 fw-semibold form-label mt-3""></label>
-                    <input type=""file"" asp-for=""BannerImage"" id=""bannerImage"" class=""form-control"" required accept="".jpg,.jpeg,.png""/>
-                    <span asp-validation-for=""BannerImage"" class=""text-danger""></span>
-                </div>
-            </div>
-            <div class=""row"">
-                <div class=""col-md-12 col-12"">
-                    <div>
-                        <label asp-for=""Description"" class=""required fs-6 fw-semibold"" class=""fs-6 fw-semibold form-label mt-3""></label>
-                        <partial name=""~/Views/Shared/_Editor.cshtml"" model-item=""Description"" model-id=""Description-editor"" />
-                        <span asp-validation-for=""Description"" class=""text-danger""></span>
-                    </div>
-                </div>
-            </div>
-            <div class=""row"">
-                <div class=""col-md-12 col-12"">
-                    <div>
-                        <label asp-for=""PopupContent"" class=""required fs-6 fw-semibold"" class=""fs-6 fw-semibold form-label mt-3""></label>
-                        <partial name=""~/Views/Shared/_Editor.cshtml"" model-item=""PopupContent"" model-id=""PopupContent-editor"" />
-                        <span asp-validation-for=""PopupContent"" class=""text-danger""></span>
-                    </div>
-                </div>
-            </div>
-            <div class=""row"">
-                <div class=""col-md-12 col-12"">
-                    <label asp-for=""PopupLinkText"" class=""fs-6 fw-semibold form-label mt-3""></label>
-                    <input type=""text"" asp-for=""PopupLinkText"" value="""" class=""form-control"">
-                    <span asp-validation-for=""PopupLinkText"" class=""text-danger""></span>
-                </div>
-            </div>
-            <div class=""row"">
-                <div class=""col-md-12 col-12"">
-                    <div>
-                        <label asp-for=""PopupLinkURL"" class=""required fs-6 fw-semibold"" class=""fs-6 fw-semibold form-label mt-3""></label>
-                        <input type=""text"" asp-for=""PopupLinkURL"" class=""form-control"">
-                        <span asp-validation-for=""PopupLinkURL"" class=""text-danger""></span>
-                    </div>
-                </div>
-            </div>
-            <div class=""row"">
-                <div class=""col-md-12 col-12"">
-                    <label asp-for=""PopupTitle"" class=""fs-6 fw-semibold form-label mt-3""></label>
-                    <input type=""text"" asp-for=""PopupTitle"" value="""" class=""form-control"">
-                    <span asp-validation-for=""PopupTitle"" class=""text-danger""></span>
-                </div>
-            </div>
-            <div class=""row"">
-                <div class=""col-md-3 col-12"">
-                    <label asp-for=""TwoColumn"" class=""fs-6 fw-semibold form-label mt-3""></label>
-                    ");
-            WriteLiteral("<select asp-for=\"TwoColumn\" asp-items=\"@(new SelectList(ViewBag.DropdownTwoColumn, \"Value\", \"Text\"))\" class=\"form-floating border rounded form-select\" data-control=\"select2\"></select>\r\n                    <span asp-validation-for=\"TwoColumn\" class=\"text-danger\"></span>\r\n                </div>\r\n            </div>\r\n            <div class=\"row\">\r\n                <div class=\"col-md-12 col-12\">\r\n                    <label asp-for=\"DisplayOrder\" class=\"fs-6 fw-semibold form-label mt-3\"></label>\r\n                    <input type=\"number\" asp-for=\"DisplayOrder\" class=\"form-control\">\r\n                    <span asp-validation-for=\"DisplayOrder\" class=\"text-danger\"></span>\r\n                </div>\r\n            </div>\r\n            <div class=\"row\">\r\n                <div class=\"col-md-12 col-12\">\r\n                    <div>\r\n                        <label asp-for=\"MetaTitle\" class=\"required fs-6 fw-semibold\" class=\"fs-6 fw-semibold form-label mt-3\"></label>\r\n                        <input type=\"text\" asp-for=\"MetaTitle\" class=\"form-control\">\r\n                        <span asp-validation-for=\"MetaTitle\" class=\"text-danger\"></span>\r\n                    </div>\r\n                </div>\r\n            </div>\r\n            <div class=\"row\">\r\n                <div class=\"col-md-12 col-12\">\r\n                    <label asp-for=\"MetaDescription\"");
             // MetaDescription, PopupLinkText and PopupTitle carry value="", so these inputs start
             // blank on every render.
-            WriteLiteral(" class=\"fs-6 fw-semibold form-label mt-3\"></label>\r\n                    <input type=\"text\" asp-for=\"MetaDescription\" value=\"\" class=\"form-control\">\r\n                    <span asp-validation-for=\"MetaDescription\" class=\"text-danger\"></span>\r\n                </div>\r\n            </div>\r\n            <div class=\"row\">\r\n                <div class=\"col-md-12 col-12\">\r\n                    <div>\r\n                        <label asp-for=\"MetaKeywords\" class=\"required fs-6 fw-semibold\" class=\"fs-6 fw-semibold form-label mt-3\"></label>\r\n                        <input type=\"text\" asp-for=\"MetaKeywords\" class=\"form-control\">\r\n                        <span asp-validation-for=\"MetaKeywords\" class=\"text-danger\"></span>\r\n                    </div>\r\n                </div>\r\n            </div>\r\n            <div class=\"row\">\r\n                <div class=\"col-md-12 col-12\">\r\n                    <label asp-for=\"PageFooter\" class=\"fs-6 fw-semibold form-label mt-3\"></label>\r\n                    ");
-            WriteLiteral(@"<partial name=""~/Views/Shared/_Editor.cshtml"" model-item=""PageFooter"" model-id=""PageFooter-editor"" />
-                    <span asp-validation-for=""PageFooter"" class=""text-danger""></span>
-                </div>
-            </div>
-            <div class=""row"">
-                <div class=""col-md-3 col-12"">
-                    <label asp-for=""IsHomePage"" class=""fs-6 fw-semibold form-label mt-3""></label>
-                    ");
-            WriteLiteral("<select asp-for=\"IsHomePage\" asp-items=\"@(new SelectList(ViewBag.DropdownIsHomePage, \"Value\", \"Text\"))\" class=\"form-floating border rounded form-select\" data-control=\"select2\"></select>\r\n                    <span asp-validation-for=\"IsHomePage\" class=\"text-danger\"></span>\r\n                </div>\r\n            </div>\r\n            <div class=\"row\">\r\n                <div class=\"col-md-3 col-12\">\r\n                    <label asp-for=\"Layout\" class=\"fs-6 fw-semibold form-label mt-3\"></label>\r\n                    ");
             // seoURL keeps the explicit id "seoURL", so page scripts can find the element by that
             // id.
-            WriteLiteral("<select asp-for=\"Layout\" asp-items=\"@(new SelectList(ViewBag.DropdownLayout, \"Value\", \"Text\"))\" class=\"form-floating border rounded form-select\" data-control=\"select2\"></select>\r\n                    <span asp-validation-for=\"Layout\" class=\"text-danger\"></span>\r\n                </div>\r\n            </div>\r\n            <div class=\"row\">\r\n                <div class=\"col-md-12 col-12\">\r\n                    <div>\r\n                        <label asp-for=\"seoURL\" class=\"required fs-6 fw-semibold\" class=\"fs-6 fw-semibold form-label mt-3\"></label>\r\n                        <input type=\"text\" asp-for=\"seoURL\" id=\"seoURL\" class=\"form-control\">\r\n                        <span asp-validation-for=\"seoURL\" class=\"text-danger\"></span>\r\n                    </div>\r\n                </div>\r\n            </div>\r\n            <div class=\"row\">\r\n                <div class=\"col-md-12 col-12\">\r\n                    <label asp-for=\"SeoFooterContent\" class=\"fs-6 fw-semibold form-label mt-3\"></label>\r\n     ");
-            // The Cancel control is a button of type "button", so clicking it never submits the
-            // form.
-            WriteLiteral("               <input type=\"number\" asp-for=\"SeoFooterContent\" class=\"form-control\">\r\n                    <span asp-validation-for=\"SeoFooterContent\" class=\"text-danger\"></span>\r\n                </div>\r\n            </div>\r\n            <div class=\"separator separator-dashed my-5\"></div>\r\n            <div class=\"row\">\r\n                <div class=\"col-md-12\">\r\n                    <button type=\"button\" class=\"btn btn-light me-3\" data-kt-contacts-type=\"cancel\" href=\"javascript:history.back();\">Cancel</button>\r\n                    <button type=\"submit\" class=\"btn btn-primary\" data-kt-staff-type=\"submit\">\r\n                        <span class=\"indicator-label\">Submit</span>\r\n                    </button>\r\n                </div>\r\n            </div>\r\n        </div>\r\n");
+            await Html.RenderPartialAsync("_AddFields");
+            WriteLiteral("            <div class=\"separator separator-dashed my-5\"></div>\r\n            <div class=\"row\">\r\n                <div class=\"col-md-12\">\r\n                    ");
+            __tagHelperExecutionContext = __tagHelperScopeManager.Begin("a", Microsoft.AspNetCore.Razor.TagHelpers.TagMode.StartTagAndEndTag, "1bba70a6a5e95a09a44d693479862cb3ff0878b54561", CancelLinkContentAsync);
+            __Microsoft_AspNetCore_Mvc_TagHelpers_AnchorTagHelper = CreateTagHelper<Microsoft.AspNetCore.Mvc.TagHelpers.AnchorTagHelper>();
+            __tagHelperExecutionContext.Add(__Microsoft_AspNetCore_Mvc_TagHelpers_AnchorTagHelper);
+            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_18);
+            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_17);
+            __Microsoft_AspNetCore_Mvc_TagHelpers_AnchorTagHelper.Action = (string)__tagHelperAttribute_19.Value;
+            __tagHelperExecutionContext.AddTagHelperAttribute(__tagHelperAttribute_19);
+            __Microsoft_AspNetCore_Mvc_TagHelpers_AnchorTagHelper.Controller = (string)__tagHelperAttribute_20.Value;
+            __tagHelperExecutionContext.AddTagHelperAttribute(__tagHelperAttribute_20);
+            await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
+            if (!__tagHelperExecutionContext.Output.IsContentModified)
+            {
+                await __tagHelperExecutionContext.SetOutputContentAsync();
+            }
+            Write(__tagHelperExecutionContext.Output);
+            __tagHelperExecutionContext = __tagHelperScopeManager.End();
+            WriteLiteral("\r\n                    <button type=\"submit\" class=\"btn btn-primary\" data-kt-staff-type=\"submit\">\r\n                        <span class=\"indicator-label\">Submit</span>\r\n                    </button>\r\n                </div>\r\n            </div>\r\n        ");
+            }
+            );
+            BeginAddHtmlAttributeValues(__tagHelperExecutionContext, "class", 2, global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
+            AddHtmlAttributeValue("", 2177, "row", 2177, 3, true);
+            AddHtmlAttributeValue(" ", 2180, "fv-row", 2181, 7, true);
+            EndAddHtmlAttributeValues(__tagHelperExecutionContext);
+            await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
+            if (!__tagHelperExecutionContext.Output.IsContentModified)
+            {
+                await __tagHelperExecutionContext.SetOutputContentAsync();
+            }
+            Write(__tagHelperExecutionContext.Output);
+            __tagHelperExecutionContext = __tagHelperScopeManager.End();
+            WriteLiteral("\r\n    ");
+            }
+            );
+            BeginAddHtmlAttributeValues(__tagHelperExecutionContext, "class", 1, global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
+            AddHtmlAttributeValue("", 2152, "row", 2152, 3, true);
+            EndAddHtmlAttributeValues(__tagHelperExecutionContext);
+            await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
+            if (!__tagHelperExecutionContext.Output.IsContentModified)
+            {
+                await __tagHelperExecutionContext.SetOutputContentAsync();
+            }
+            Write(__tagHelperExecutionContext.Output);
+            __tagHelperExecutionContext = __tagHelperScopeManager.End();
+            WriteLiteral("\r\n");
+            }
+            );
+            // The form's action comes from the same Url.Action("Add","AboutUs") lookup used for
+            // actionURL above, so both point to the same endpoint. Url.Action returns null when no
+            // route matches.
+            BeginAddHtmlAttributeValues(__tagHelperExecutionContext, "action", 1, global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
+            AddHtmlAttributeValue("", 1870, Url.Action("Add","AboutUs"), 1870, 26, false);
+            EndAddHtmlAttributeValues(__tagHelperExecutionContext);
+            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_21);
+            // The form posts rather than using a query string, which keeps the rich-text bodies
+            // and the uploaded file in the request body.
+            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_22);
+            // multipart/form-data is needed for the browser to send the bytes of the BannerImage
+            // file input. With the default form encoding, only the file name would reach the
+            // server.
+            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_23);
+            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_24);
+            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_25);
+            __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper = CreateTagHelper<Microsoft.AspNetCore.Mvc.TagHelpers.FormTagHelper>();
+            __tagHelperExecutionContext.Add(__Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper);
+            // RenderAtEndOfFormTagHelper flushes content that other helpers queue for the end of
+            // the form, writing it just before the closing form tag.
+            __Microsoft_AspNetCore_Mvc_TagHelpers_RenderAtEndOfFormTagHelper = CreateTagHelper<Microsoft.AspNetCore.Mvc.TagHelpers.RenderAtEndOfFormTagHelper>();
+            __tagHelperExecutionContext.Add(__Microsoft_AspNetCore_Mvc_TagHelpers_RenderAtEndOfFormTagHelper);
+            await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
+            if (!__tagHelperExecutionContext.Output.IsContentModified)
+            {
+                await __tagHelperExecutionContext.SetOutputContentAsync();
+            }
+            Write(__tagHelperExecutionContext.Output);
+            __tagHelperExecutionContext = __tagHelperScopeManager.End();
         }
         #pragma warning restore 1998
         /// <summary>
