@@ -169,7 +169,7 @@ Write(Html.HiddenFor(m => Model.IsActive));
             EndContext();
 #line 54 "/Views/Cms/Add.cshtml"
 
-                             if (Model.PageTypeId == null || (ViewBag.PageTypeList != null))
+                             if (Model.PageTypeId == null || (ViewBag.PageTypeList == null))
                             {
 
 #line default
@@ -194,7 +194,7 @@ Write(Html.HiddenFor(m => Model.IsActive));
             WriteLiteral("                    </div>\r\n\r\n\r\n                    <div class=\"btm-space\">\r\n                        <span class=\"required\">Page Title</span>\r\n                    ");
             EndContext();
 #line 62 "/Views/Cms/Add.cshtml"
-                     if (Model.PageTypeId == null || (ViewBag.PageTypeList != null))
+                     if (Model.PageTypeId == null || (ViewBag.PageTypeList == null))
                     {
 
 #line default

@@ -234,13 +234,14 @@ WriteLiteral(@"OR.replace('editor_4', editor_config);
 #line default
 #line hidden
 #nullable disable
-// A Category page shows the parent page picker and tries to make it required. It hides the header,
+// A Category page shows the parent page picker and makes it required. It hides the header,
 // home and menu sections. Every other type does the reverse.
 WriteLiteral(@"') {
                 $('.pagesDiv').show();
                 jQuery("".pagesDiv"").find(':input').each(function () {
                     switch (this.type) {
-                        case 'select':
+                        case 'select-one':
+                        case 'select-multiple':
                             $(this).rules('add', {
                                 required: true,
                                 messages: {
