@@ -158,7 +158,7 @@ WriteAttributeValue("", 1879, Newtonsoft.Json.JsonConvert.SerializeObject(Model)
             WriteLiteral(@"
                                     <span class=""required"">Name</span>
                                 </label>
-                                <input asp-for=""Name"" type=""text"" id=""nameEn"" name=""Name"" class=""form-control"" maxlength=""200"" required minlength=""2"" pattern=""[A-Za-z0-0'(),.&quot; \-]{2,200}"" value="""" data-val=""true""");
+                                <input asp-for=""Name"" type=""text"" id=""nameEn"" name=""Name"" class=""form-control"" maxlength=""200"" required minlength=""2"" pattern=""[A-Za-z0-9'(),.&quot; \-]{2,200}"" value="""" data-val=""true""");
             BeginWriteAttribute("data-val-required", " data-val-required=\"", 3345, "\"", 3452, 3);
 #nullable restore
 #line 62 "C:\Users\DevUser\source\repos\NYC-Admin\Admin\Views\AboutUs\Add.cshtml"
@@ -278,7 +278,7 @@ WriteAttributeValue("", 3671, ViewBag.ResourceTwo["ValidationNotMoreThanText"], 
                                         </div>
                                     </div>
                                     <div class=""col-xs-4"">
-                                        <div class=b");
+                                        <div class=""b");
             WriteLiteral(@"txn-file-upload-block"">
                                             <span class=""btn btn-primary btn-file btn-upload"">
                                                 <span class='fileinput-new'>
@@ -333,7 +333,7 @@ WriteAttributeValue("", 7701, Model.ImageModel.Image, 7701, 18, false);
                                     Title
                                     <span class=""text-danger"">(Optional)</span>
                                 </label>
-                                <input asp-for=""Title"" type=""text"" class=""form-control"" value=""~/New-theme/images/nyc-hero.jpg""
+                                <input asp-for=""Title"" type=""text"" class=""form-control""
                                        data-val=""true"" maxlength=""100"" value="""" />
                             </div>
                         </div>
@@ -345,7 +345,7 @@ WriteAttributeValue("", 7701, Model.ImageModel.Image, 7701, 18, false);
                                     Description
                                     <span class=""text-danger"">(Optional)</span>
                                 </label>
-                                <input asp-for=""Description"" type=""text"" class=""form-control"" value=""~/New-theme/images/nyc-hero.jpg""
+                                <input asp-for=""Description"" type=""text"" class=""form-control""
                                        data-val=""true"" maxlength=""100"" value="""" />
                             </div>
                         </div>
@@ -357,7 +357,7 @@ WriteAttributeValue("", 7701, Model.ImageModel.Image, 7701, 18, false);
                                     Popup Content
                                     <span class=""text-danger"">(Optional)</span>
                                 </label>
-                                <input asp-for=""PopupContent"" type=""text"" class=""form-control"" value=""~/New-theme/images/nyc-hero.jpg""
+                                <input asp-for=""PopupContent"" type=""text"" class=""form-control""
                                        data-val=""true"" maxlength=""100"" value="""" />
                             </div>
                         </div>
@@ -368,7 +368,7 @@ WriteAttributeValue("", 7701, Model.ImageModel.Image, 7701, 18, false);
             WriteLiteral(@"
                                     <span>Meta Title</span>
                                 </label>
-                                <input asp-for=""MetaTitle"" type=""text"" class=""form-control"" value=""~/New-theme/images/nyc-hero.jpg""
+                                <input asp-for=""MetaTitle"" type=""text"" class=""form-control""
                                        data-val=""true"" maxlength=""100"" value="""" />
                             </div>
                         </div>
