@@ -154,7 +154,7 @@ Write(Html.Hidden("fileName", ViewData["fileName"]));
     // no ambient values such as an id are added explicitly.
     string actionURL = Url.Action("Add", "AboutUs", null);
 
-    Html.Hidden("actionURL",  actionURL);
+    Write(Html.Hidden("actionURL",  actionURL));
 
 #line default
 #line hidden
