@@ -36,7 +36,7 @@ namespace AspNetCore
         /// Writes only whitespace, so the surrounding markup stays spaced while the element gets no
         /// content of its own.
         /// </summary>
-        private async System.Threading.Tasks.Task SpacingContentAsync()
+        private async System.Threading.Tasks.Task ShowInHeaderSpacingContentAsync()
         {
             WriteLiteral("\r\n                    ");
         }
@@ -46,7 +46,7 @@ namespace AspNetCore
             WriteLiteral("\r\n                        <span class=\"required\">Show in mobile menu?</span>\r\n                    ");
         }
 
-        private async System.Threading.Tasks.Task SpacingContent2Async()
+        private async System.Threading.Tasks.Task ShowInMobileMenuSpacingContentAsync()
         {
             WriteLiteral("\r\n                    ");
         }
@@ -56,7 +56,7 @@ namespace AspNetCore
             WriteLiteral("\r\n                        <span class=\"required\">Show in Home?</span>\r\n                    ");
         }
 
-        private async System.Threading.Tasks.Task SpacingContent3Async()
+        private async System.Threading.Tasks.Task ShowInHomeSpacingContentAsync()
         {
             WriteLiteral("\r\n                    ");
         }
