@@ -102,7 +102,7 @@ WriteAttributeValue("", 1160, Model.IsEdit, 1160, 13, false);
             WriteLiteral(" enctype=\"multipart/form-data\" autocomplete=\"off\">\r\n            <div class=\"box-body box-inner-block col-md-12 form-box form-horizontal\">\r\n                <div class=\"col-md-12\">\r\n");
 #nullable restore
 #line 41 "C:\Users\DevUser\source\repos\NYC-Admin\Admin\Views\AboutUs\Add.cshtml"
-                     if (Model.Mid == null || Model.Mid == 0 || Model.Mid == 0)
+                     if (Model.Mid == null || Model.Mid == 0)
                     {
 
 #line default
@@ -211,7 +211,7 @@ WriteAttributeValue("", 3671, ViewBag.ResourceTwo["ValidationNotMoreThanText"], 
             WriteLiteral(" />\r\n                                <span asp-validation-for=\"Name\" class=\"error-show text-danger\"></span>\r\n                            </div>\r\n                        </div>\r\n");
 #nullable restore
 #line 66 "C:\Users\DevUser\source\repos\NYC-Admin\Admin\Views\AboutUs\Add.cshtml"
-                         if (Model.Mid == null || Model.Mid == 0 || Model.Mid == 0)
+                         if (Model.Mid == null || Model.Mid == 0)
                         {
 
 #line default
